@@ -502,5 +502,242 @@ namespace MiteRo.APIs
 			}
 		}
 	}
+	[Table(Name="RK.Bets")]
+	public class Bet
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="Date")] public System.Nullable<System.DateTime> Bdate { get; set; }
+		[Column(DbType="VarChar(100)")] public string Digits { get; set; }
+		[Column(DbType="VarChar(100)")] public string points { get; set; }
+		[Column(DbType="VarChar(100)")] public string typeopenclose { get; set; }
+		[Column(DbType="VarChar(100)")] public string opendigit { get; set; }
+		[Column(DbType="VarChar(100)")] public string closepanna { get; set; }
+		[Column(DbType="VarChar(100)")] public string openpanna { get; set; }
+		[Column(DbType="VarChar(100)")] public string session { get; set; }
+		[Column(DbType="VarChar(100)")] public string Gamename { get; set; }
+		[Column(DbType="VarChar(100)")] public string Status { get; set; }
+		[Column(DbType="VarChar(100)")] public string userph { get; set; }
+	}
+
+	[Table(Name="RK.GameRates")]
+	public class GameRate
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string type { get; set; }
+		[Column(DbType="VarChar(100)")] public string name { get; set; }
+		[Column(DbType="VarChar(100)")] public string rate { get; set; }
+	}
+
+	[Table(Name="RK.Games")]
+	public class Game
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string Gamename { get; set; }
+		[Column(DbType="VarChar(100)")] public string Type { get; set; }
+	}
+
+	[Table(Name="RK.normalCharts")]
+	public class normalChart
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string gamename { get; set; }
+		[Column(DbType="Date")] public System.Nullable<System.DateTime> Cdate { get; set; }
+		[Column(DbType="VarChar(100)")] public string result { get; set; }
+	}
+
+	[Table(Name="RK.PaymentDetailsBanks")]
+	public class PaymentDetailsBank
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string Name { get; set; }
+		[Column(DbType="VarChar(100)")] public string accno { get; set; }
+		[Column(DbType="VarChar(100)")] public string ifsc { get; set; }
+		[Column(DbType="VarChar(100)")] public string bankname { get; set; }
+		[Column(DbType="VarChar(100)")] public string address { get; set; }
+		[Column(DbType="VarChar(100)")] public string phone { get; set; }
+	}
+
+	[Table(Name="RK.PaymentDetailsUPIs")]
+	public class PaymentDetailsUPI
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string type { get; set; }
+		[Column(DbType="VarChar(100)")] public string UPI { get; set; }
+		[Column(DbType="VarChar(100)")] public string phone { get; set; }
+	}
+
+	[Table(Name="RK.Registers")]
+	public class Register
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string name { get; set; }
+		[Column(DbType="VarChar(100)")] public string phone { get; set; }
+		[Column(DbType="VarChar(100)")] public string Email { get; set; }
+		[Column(DbType="VarChar(100)")] public string password { get; set; }
+		[Column(DbType="VarChar(100)")] public string pin { get; set; }
+	}
+
+	[Table(Name="RK.starlines")]
+	public class starline
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string gamename { get; set; }
+	}
+
+	[Table(Name="RK.Supports")]
+	public class Support
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string phone { get; set; }
+	}
+
+	[Table(Name="RK.Transactions")]
+	public class Transaction
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string phone { get; set; }
+		[Column(DbType="VarChar(100)")] public string points { get; set; }
+		[Column(DbType="VarChar(100)")] public string type { get; set; }
+		[Column(DbType="Date")] public System.Nullable<System.DateTime> Tdate { get; set; }
+	}
+
+	[Table(Name="RK.UPIs")]
+	public class UPI
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(Name="UPI", DbType="VarChar(100)")] public string UPI1 { get; set; }
+	}
+
+	[Table(Name="RK.Wallets")]
+	public class Wallet
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string Points { get; set; }
+		[Column(DbType="VarChar(100)")] public string withdraw { get; set; }
+		[Column(DbType="VarChar(100)")] public string Phone { get; set; }
+	}
+
+	[Table(Name="RK.WelcomeBonus")]
+	public class WelcomeBonus
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string points { get; set; }
+	}
+
+	[Table(Name="RK.WithdrawalRequests")]
+	public class WithdrawalRequest
+	{
+		[Column(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string type { get; set; }
+		[Column(DbType="VarChar(100)")] public string Name { get; set; }
+		[Column(DbType="VarChar(100)")] public string accno { get; set; }
+		[Column(DbType="VarChar(100)")] public string ifsc { get; set; }
+		[Column(DbType="VarChar(100)")] public string bankname { get; set; }
+		[Column(DbType="VarChar(100)")] public string address { get; set; }
+		[Column(DbType="VarChar(100)")] public string UPI { get; set; }
+		[Column(DbType="VarChar(100)")] public string amt { get; set; }
+		[Column(DbType="VarChar(100)")] public string phone { get; set; }
+	}
+
+	public class BankCountResult
+	{
+		[Column(DbType="Int NOT NULL")] public int count { get; set; }
+	}
+
+	public class DisplayBidHistoryResult
+	{
+		[Column(DbType="Date")] public System.Nullable<System.DateTime> Bdate { get; set; }
+		[Column(DbType="VarChar(100)")] public string Gamename { get; set; }
+		[Column(DbType="VarChar(100)")] public string session { get; set; }
+		[Column(DbType="VarChar(100)")] public string Digits { get; set; }
+		[Column(DbType="VarChar(100)")] public string points { get; set; }
+		[Column(DbType="VarChar(100)")] public string Status { get; set; }
+	}
+
+	public class DisplayDetailsBankResult
+	{
+		[Column(DbType="VarChar(100)")] public string Name { get; set; }
+		[Column(DbType="VarChar(100)")] public string accno { get; set; }
+		[Column(DbType="VarChar(100)")] public string ifsc { get; set; }
+		[Column(DbType="VarChar(100)")] public string bankname { get; set; }
+		[Column(DbType="VarChar(100)")] public string address { get; set; }
+	}
+
+	public class DisplayDetailsUPIResult
+	{
+		[Column(DbType="VarChar(100)")] public string type { get; set; }
+		[Column(DbType="VarChar(100)")] public string UPI { get; set; }
+	}
+
+	public class DisplayGameRatesResult
+	{
+		[Column(DbType="VarChar(100)")] public string name { get; set; }
+		[Column(DbType="VarChar(100)")] public string rate { get; set; }
+	}
+
+	public class DisplayGamesResult
+	{
+		[Column(DbType="VarChar(100)")] public string Gamename { get; set; }
+	}
+
+	public class DisplayNormalchartResult
+	{
+		[Column(DbType="Date")] public System.Nullable<System.DateTime> Cdate { get; set; }
+		[Column(DbType="VarChar(100)")] public string result { get; set; }
+	}
+
+	public class DisplayProfileResult
+	{
+		[Column(DbType="VarChar(100)")] public string name { get; set; }
+		[Column(DbType="VarChar(100)")] public string Email { get; set; }
+		[Column(DbType="VarChar(100)")] public string phone { get; set; }
+	}
+
+	public class DisplayWalletResult
+	{
+		[Column(DbType="VarChar(100)")] public string Points { get; set; }
+		[Column(DbType="VarChar(100)")] public string withdraw { get; set; }
+	}
+
+	public class DisplayWalletStatementResult
+	{
+		[Column(DbType="Date")] public System.Nullable<System.DateTime> Tdate { get; set; }
+		[Column(DbType="VarChar(100)")] public string points { get; set; }
+		[Column(DbType="VarChar(100)")] public string type { get; set; }
+	}
+
+	public class DisplayWinHistoryResult
+	{
+		[Column(DbType="Date")] public System.Nullable<System.DateTime> Bdate { get; set; }
+		[Column(DbType="VarChar(100)")] public string Gamename { get; set; }
+		[Column(DbType="VarChar(100)")] public string session { get; set; }
+		[Column(DbType="VarChar(100)")] public string Digits { get; set; }
+		[Column(DbType="VarChar(100)")] public string points { get; set; }
+	}
+
+	public class RegistercountResult
+	{
+		[Column(DbType="Int NOT NULL")] public int count { get; set; }
+	}
+
+	public class SecuritypinResult
+	{
+		[Column(DbType="Int NOT NULL")] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string name { get; set; }
+		[Column(DbType="VarChar(100)")] public string phone { get; set; }
+	}
+
+	public class UPICountResult
+	{
+		[Column(DbType="Int NOT NULL")] public int count { get; set; }
+	}
+
+	public class userloginResult
+	{
+		[Column(DbType="Int NOT NULL")] public int id { get; set; }
+		[Column(DbType="VarChar(100)")] public string name { get; set; }
+		[Column(DbType="VarChar(100)")] public string phone { get; set; }
+		[Column(DbType="VarChar(100)")] public string Email { get; set; }
+	}
 }
 #pragma warning restore 1591
